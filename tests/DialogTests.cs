@@ -140,7 +140,7 @@ namespace EvriTec.Tests
             {
                 form.Show();
                 Assert.Equal(index, Find<ListBox>(form, "lbImpedance").SelectedIndex);
-                a.potsGains[0] = Gains("", "", "", "").potsGains[0];
+                a.potsGains[0] = new alarm().potsGains[0];
                 Find<Button>(form, "btnOK").PerformClick();
             }
             Assert.Equal(code, Values(a)[0]);
