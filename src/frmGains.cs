@@ -53,8 +53,8 @@ namespace EvriTec
 
         private void frmGains_Load(object sender, System.EventArgs e)
         {
-            // Any exception stops the loop and leaves later items unshown. One example is a stored
-            // gain outside 0..65500 that the trackbar rejects.
+            // Any exception stops the loop and leaves later items unshown. A stored gain outside
+            // 0..65500 is held to the trackbar's range, so it throws nothing here.
             try{
                 for(int c = 0;c<potsData.potsGains.Count;c++)
                 {	
@@ -73,7 +73,7 @@ namespace EvriTec
                         d=0;
                         // A failed TryParse sets d to 0, so a non-numeric gain shows as 0 %.
                         int.TryParse(g.Value,out d);
-                        tbDwnlink.Value = d;
+                        tbDwnlink.Value = Math.Max(tbDwnlink.Minimum, Math.Min(tbDwnlink.Maximum, d));
                         // This is an integer percentage of the 0..65500 trackbar range: 32750
                         // shows "50 %" and 65155 shows "99 %". The largest product, 6,550,000,
                         // fits in an int.
@@ -84,7 +84,7 @@ namespace EvriTec
                         d=0;
                         int.TryParse(g.Value,out d);
 
-                        tbUplink.Value = d;
+                        tbUplink.Value = Math.Max(tbUplink.Minimum, Math.Min(tbUplink.Maximum, d));
                         lblUplink.Text = (tbUplink.Value*100/65500) +" %";
                 }
                 if(g.Name=="Impedance")

@@ -132,6 +132,7 @@ namespace EvriTec
                 string strFilePath = Application.StartupPath.ToString() + "\\Documentation\\DalraRo Management System_manual.pdf";
                 helpFile.StartInfo.FileName = strFilePath;
                 helpFile.Start();
+                helpFile.Dispose();
 
             }
             catch

@@ -147,16 +147,19 @@ namespace EvriTec.Tests
         }
 
         [Fact]
-        public void NonNumericGainAndCodePastTheListFallBack()
+        public void UnreadableGainsAndCodePastTheListFallBack()
         {
-            alarm a = Gains("Z", "abc", "", "y");
+            alarm a = Gains("Z", "abc", "70000", "n");
             using (frmGains form = new frmGains(ref a))
             {
                 form.Show();
                 Assert.Equal(0, Find<ListBox>(form, "lbImpedance").SelectedIndex);
                 Assert.Equal(0, Find<TrackBar>(form, "tbDwnlink").Value);
                 Assert.Equal("0 %", Find<Label>(form, "lblDownLink").Text);
+                Assert.Equal("100 %", Find<Label>(form, "lblUplink").Text);
+                Find<Button>(form, "btnOK").PerformClick();
             }
+            Assert.Equal(new[] { "1", "0", "65500", "n" }, Values(a));
         }
 
         [Fact]
