@@ -23,11 +23,11 @@ namespace EvriTec.LTOAlarmSynchronizer {
 			}
 		}
 
-		public bool UseDefaultCredentials {
+		public new bool UseDefaultCredentials {
 			get { return base.UseDefaultCredentials; }
 			set { base.UseDefaultCredentials=value; useDefaultCredentialsSetExplicitly = true; }
 		}
-		public string Url {
+		public new string Url {
             get { return base.Url; }
             set {
                 if (IsLocalFileSystemWebService(base.Url) && !useDefaultCredentialsSetExplicitly && !IsLocalFileSystemWebService(value)) {
