@@ -94,7 +94,7 @@ namespace EvriTec
                         // Digit codes are 1-based, so "1" selects index 0.
                         d = 1;
                         if (int.TryParse(g.Value, out d)==true) d--;
-                        else d = System.Convert.ToInt16(g.Value.ToCharArray()[0]) - 56;
+                        else d = System.Convert.ToInt16(g.Value[0]) - 56;
                         // Setting SelectedIndex raises SelectedIndexChanged, which overwrites both
                         // trackbars with that entry's preset. Gains read from items before
                         // "Impedance" in potsGains are replaced, while items after it keep their

@@ -129,7 +129,7 @@ namespace EvriTec
 
                 // The path is relative to the executable's folder. Under .NET Framework, Start
                 // opens the PDF through its shell file association.
-                string strFilePath = Application.StartupPath.ToString() + "\\Documentation\\DalraRo Management System_manual.pdf";
+                string strFilePath = Application.StartupPath + "\\Documentation\\DalraRo Management System_manual.pdf";
                 helpFile.StartInfo.FileName = strFilePath;
                 helpFile.Start();
                 helpFile.Dispose();
